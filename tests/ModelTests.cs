@@ -40,7 +40,7 @@ public class ModelTests
     }
 
     [Fact]
-    public void CollectionKeepsOrderAndRemovesTheFirstMatchOnly()
+    public void CollectionKeepsOrderRemovesTheFirstMatchAndRefusesNull()
     {
         BolaoMembros ana = new BolaoMembros("ana"), bia = new UserClassificacao { UserName = "bia" };
         var entries = new EntryCollection(new List<EntityBaseData> { ana, bia, ana });
@@ -51,12 +51,7 @@ public class ModelTests
         entries = RoundTrip(entries);
         Assert.Same(entries[0], entries[1]);
         Assert.Equal("ana", ((BolaoMembros)entries[2]).UserName);
-    }
-
-    [Fact]
-    public void CollectionRefusesANullListOrEntry()
-    {
+        Assert.Throws<ArgumentNullException>(() => entries.Add(null));
         Assert.Throws<NullReferenceException>(() => new EntryCollection(null));
-        Assert.Throws<ArgumentNullException>(() => new EntryCollection().Add(null));
     }
 }
