@@ -13,8 +13,9 @@ class Program
         List<EntityBaseData> points = new List<EntityBaseData>();
         foreach (string userName in args)
         {
-            ranking.Membros.Add(new UserClassificacao { UserName = userName });
-            points.Add(new UserPontosData(ranking.Membros[points.Count]) { Date = DateTime.Today });
+            UserClassificacao member = new UserClassificacao { UserName = userName };
+            ranking.Membros.Add(member);
+            points.Add(new UserPontosData(member) { Date = DateTime.Today });
         }
         Console.WriteLine("Round {0}: {1} members", ranking.Rodada, ranking.Membros.Count);
         foreach (UserPontosData entry in new EntryCollection(points))
