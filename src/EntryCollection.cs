@@ -9,7 +9,7 @@ namespace BolaoNet.Model
     /// A strongly typed collection of EntityBaseData objects.
     /// </summary>
     [Serializable]
-    public class EntryCollection : System.Collections.CollectionBase
+    public class EntryCollection : CollectionBase
     {
         /// <summary>
         /// Adds items one by one, keeping list order; a null list throws on enumeration.

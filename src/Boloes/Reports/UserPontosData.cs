@@ -4,11 +4,11 @@ namespace BolaoNet.Model.Boloes.Reports
 {
     public class UserPontosData : BolaoMembros
     {
-        private System.DateTime _date;
+        private DateTime _date;
         /// <summary>
         /// Date on which the member's points were recorded.
         /// </summary>
-        public System.DateTime Date
+        public DateTime Date
         {
             get { return _date; }
             set { _date = value; }
