@@ -65,8 +65,8 @@ namespace BolaoNet.Model
 
 
         /// <summary>
-        /// Empty hooks let any object through, so the base list accepts null or duplicate entries
-        /// without checks.
+        /// Empty hooks add no checks, so the base list accepts duplicate entries; null is still
+        /// refused by the base validation.
         /// </summary>
         protected override void OnInsert(int index, Object value)
         {
